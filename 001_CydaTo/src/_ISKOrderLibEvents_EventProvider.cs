@@ -194,6 +194,7 @@ namespace CydaTo
             add { this.Advise(sink => sink.m_OnOpenInterestJsonDelegate = value); }
             remove { this.Unadvise(value, sink => sink.m_OnOpenInterestJsonDelegate); }
         }
+
         /// <summary>
         /// Finds the connection point on the first subscription, then advises a new sink that
         /// holds just the one handler and keeps it with its cookie.
