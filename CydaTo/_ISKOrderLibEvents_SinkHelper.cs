@@ -65,9 +65,6 @@ namespace CydaTo
                 // Any exception from the handler is not caught here and goes back to the COM
                 // caller as a failed callback, so handlers should deal with their own errors.
                 this.m_OnAccountDelegate.Invoke(a, b);
-                // This return and the ones in the other methods change nothing, because the method
-                // ends right after the if block.
-                return;
             }
         }
         
@@ -80,7 +77,6 @@ namespace CydaTo
             if ((this.m_OnAsyncOrderDelegate != null))
             {
                 this.m_OnAsyncOrderDelegate.Invoke(a, b, c);
-                return;
             }
         }
         
@@ -89,7 +85,6 @@ namespace CydaTo
             if ((this.m_OnRealBalanceReportDelegate != null))
             {
                 this.m_OnRealBalanceReportDelegate.Invoke(a);
-                return;
             }
         }
         
@@ -98,7 +93,6 @@ namespace CydaTo
             if ((this.m_OnOpenInterestDelegate != null))
             {
                 this.m_OnOpenInterestDelegate.Invoke(a);
-                return;
             }
         }
         
@@ -107,7 +101,6 @@ namespace CydaTo
             if ((this.m_OnOverseaFutureOpenInterestDelegate != null))
             {
                 this.m_OnOverseaFutureOpenInterestDelegate.Invoke(a);
-                return;
             }
         }
         
@@ -116,7 +109,6 @@ namespace CydaTo
             if ((this.m_OnStopLossReportDelegate != null))
             {
                 this.m_OnStopLossReportDelegate.Invoke(a);
-                return;
             }
         }
         
@@ -125,7 +117,6 @@ namespace CydaTo
             if ((this.m_OnOverseaFutureDelegate != null))
             {
                 this.m_OnOverseaFutureDelegate.Invoke(a);
-                return;
             }
         }
         
@@ -134,7 +125,6 @@ namespace CydaTo
             if ((this.m_OnOverseaOptionDelegate != null))
             {
                 this.m_OnOverseaOptionDelegate.Invoke(a);
-                return;
             }
         }
         
@@ -143,7 +133,6 @@ namespace CydaTo
             if ((this.m_OnFutureRightsDelegate != null))
             {
                 this.m_OnFutureRightsDelegate.Invoke(a);
-                return;
             }
         }
         
@@ -152,7 +141,6 @@ namespace CydaTo
             if ((this.m_OnOrderIPDataDelegate != null))
             {
                 this.m_OnOrderIPDataDelegate.Invoke(a);
-                return;
             }
         }
         
@@ -161,7 +149,6 @@ namespace CydaTo
             if ((this.m_OnRequestProfitReportDelegate != null))
             {
                 this.m_OnRequestProfitReportDelegate.Invoke(a);
-                return;
             }
         }
         
@@ -170,7 +157,6 @@ namespace CydaTo
             if ((this.m_OnOverSeaFutureRightDelegate != null))
             {
                 this.m_OnOverSeaFutureRightDelegate.Invoke(a);
-                return;
             }
         }
         
@@ -179,7 +165,6 @@ namespace CydaTo
             if ((this.m_OnMarginPurchaseAmountLimitDelegate != null))
             {
                 this.m_OnMarginPurchaseAmountLimitDelegate.Invoke(a);
-                return;
             }
         }
         
@@ -188,7 +173,6 @@ namespace CydaTo
             if ((this.m_OnBalanceQueryDelegate != null))
             {
                 this.m_OnBalanceQueryDelegate.Invoke(a);
-                return;
             }
         }
         
@@ -197,7 +181,6 @@ namespace CydaTo
             if ((this.m_OnTSSmartStrategyReportDelegate != null))
             {
                 this.m_OnTSSmartStrategyReportDelegate.Invoke(a);
-                return;
             }
         }
         
@@ -210,7 +193,6 @@ namespace CydaTo
             if ((this.m_OnAsyncOrderOLIDDelegate != null))
             {
                 this.m_OnAsyncOrderOLIDDelegate.Invoke(a, b, c, d);
-                return;
             }
         }
         
@@ -219,7 +201,6 @@ namespace CydaTo
             if ((this.m_OnProfitLossGWReportDelegate != null))
             {
                 this.m_OnProfitLossGWReportDelegate.Invoke(a);
-                return;
             }
         }
         
@@ -228,7 +209,6 @@ namespace CydaTo
             if ((this.m_OnOFOpenInterestGWReportDelegate != null))
             {
                 this.m_OnOFOpenInterestGWReportDelegate.Invoke(a);
-                return;
             }
         }
         
@@ -237,7 +217,6 @@ namespace CydaTo
             if ((this.m_OnTelnetTestDelegate != null))
             {
                 this.m_OnTelnetTestDelegate.Invoke(a);
-                return;
             }
         }
         
@@ -250,7 +229,6 @@ namespace CydaTo
             if ((this.m_OnPasswordUpdateTokenDelegate != null))
             {
                 this.m_OnPasswordUpdateTokenDelegate.Invoke(a, b);
-                return;
             }
         }
         
@@ -259,7 +237,6 @@ namespace CydaTo
             if ((this.m_OnAsyncOrderGWDelegate != null))
             {
                 this.m_OnAsyncOrderGWDelegate.Invoke(a, b, c);
-                return;
             }
         }
         
@@ -271,7 +248,6 @@ namespace CydaTo
             if ((this.m_OnProxyStatusDelegate != null))
             {
                 this.m_OnProxyStatusDelegate.Invoke(a, b);
-                return;
             }
         }
         
@@ -280,7 +256,6 @@ namespace CydaTo
             if ((this.m_OnProxyOrderDelegate != null))
             {
                 this.m_OnProxyOrderDelegate.Invoke(a, b, c);
-                return;
             }
         }
         
@@ -289,7 +264,6 @@ namespace CydaTo
             if ((this.m_OnOFSmartStrategyReportDelegate != null))
             {
                 this.m_OnOFSmartStrategyReportDelegate.Invoke(a);
-                return;
             }
         }
         
@@ -302,7 +276,6 @@ namespace CydaTo
             if ((this.m_OnOpenInterestGWStatusDelegate != null))
             {
                 this.m_OnOpenInterestGWStatusDelegate.Invoke(a, b);
-                return;
             }
         }
         
@@ -311,7 +284,6 @@ namespace CydaTo
             if ((this.m_OnOverseaFutureOpenInterestGWStatusDelegate != null))
             {
                 this.m_OnOverseaFutureOpenInterestGWStatusDelegate.Invoke(a, b);
-                return;
             }
         }
         
@@ -320,7 +292,6 @@ namespace CydaTo
             if ((this.m_OnFutureRightsStatusDelegate != null))
             {
                 this.m_OnFutureRightsStatusDelegate.Invoke(a, b);
-                return;
             }
         }
         
@@ -329,7 +300,6 @@ namespace CydaTo
             if ((this.m_OnOverseaFutureRightsStatusDelegate != null))
             {
                 this.m_OnOverseaFutureRightsStatusDelegate.Invoke(a, b);
-                return;
             }
         }
         
@@ -342,7 +312,6 @@ namespace CydaTo
             if ((this.m_OnOpenInterestJsonDelegate != null))
             {
                 this.m_OnOpenInterestJsonDelegate.Invoke(a);
-                return;
             }
         }
         
