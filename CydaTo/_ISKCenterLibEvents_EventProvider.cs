@@ -33,7 +33,7 @@ namespace CydaTo {
 
         private void Advise(Action<_ISKCenterLibEvents_SinkHelper> setHandler) {
             lock (this.m_aEventSinkHelpers) {
-                if ((this.m_ConnectionPoint == null)) {
+                if (this.m_ConnectionPoint == null) {
                     Guid riid = typeof(_ISKCenterLibEvents).GUID;
                     this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
                 }
@@ -47,7 +47,7 @@ namespace CydaTo {
         private void Unadvise(Delegate handler, Func<_ISKCenterLibEvents_SinkHelper, Delegate> handlerOf) {
             lock (this.m_aEventSinkHelpers) {
                 _ISKCenterLibEvents_SinkHelper sink = this.m_aEventSinkHelpers.Find(s => handlerOf(s)?.Equals(handler) == true);
-                if ((sink != null)) {
+                if (sink != null) {
                     this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                     this.m_aEventSinkHelpers.Remove(sink);
                 }

@@ -30,19 +30,19 @@ namespace CydaTo {
         public void OnTimer(int time) {
             // Null check lets the component fire events nobody subscribed to without throwing back
             // into COM.
-            if ((this.m_OnTimerDelegate != null)) {
+            if (this.m_OnTimerDelegate != null) {
                 this.m_OnTimerDelegate(time);
             }
         }
 
         public void OnShowAgreement(string data) {
-            if ((this.m_OnShowAgreementDelegate != null)) {
+            if (this.m_OnShowAgreementDelegate != null) {
                 this.m_OnShowAgreementDelegate(data);
             }
         }
 
         public void OnNotifySGXAPIOrderStatus(int status, string message) {
-            if ((this.m_OnNotifySGXAPIOrderStatusDelegate != null)) {
+            if (this.m_OnNotifySGXAPIOrderStatusDelegate != null) {
                 this.m_OnNotifySGXAPIOrderStatusDelegate(status, message);
             }
         }

@@ -203,7 +203,7 @@ namespace CydaTo
         {
             lock (this.m_aEventSinkHelpers)
             {
-                if ((this.m_ConnectionPoint == null))
+                if (this.m_ConnectionPoint == null)
                 {
                     Guid riid = typeof(_ISKOrderLibEvents).GUID;
                     this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
@@ -224,7 +224,7 @@ namespace CydaTo
             lock (this.m_aEventSinkHelpers)
             {
                 _ISKOrderLibEvents_SinkHelper sink = this.m_aEventSinkHelpers.Find(s => handlerOf(s)?.Equals(handler) == true);
-                if ((sink != null))
+                if (sink != null)
                 {
                     this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                     this.m_aEventSinkHelpers.Remove(sink);

@@ -60,7 +60,7 @@ namespace CydaTo
             // The field is read twice, once for the test and once for the call; if another thread
             // clears it in between, Invoke runs on null and throws. Copying it to a local first
             // keeps the test and the call on the same value.
-            if ((this.m_OnAccountDelegate != null))
+            if (this.m_OnAccountDelegate != null)
             {
                 // Any exception from the handler is not caught here and goes back to the COM
                 // caller as a failed callback, so handlers should deal with their own errors.
@@ -74,7 +74,7 @@ namespace CydaTo
         /// </summary>
         public void OnAsyncOrder(int a, int b, string c)
         {
-            if ((this.m_OnAsyncOrderDelegate != null))
+            if (this.m_OnAsyncOrderDelegate != null)
             {
                 this.m_OnAsyncOrderDelegate.Invoke(a, b, c);
             }
@@ -82,7 +82,7 @@ namespace CydaTo
         
         public void OnRealBalanceReport(string a)
         {
-            if ((this.m_OnRealBalanceReportDelegate != null))
+            if (this.m_OnRealBalanceReportDelegate != null)
             {
                 this.m_OnRealBalanceReportDelegate.Invoke(a);
             }
@@ -90,7 +90,7 @@ namespace CydaTo
         
         public void OnOpenInterest(string a)
         {
-            if ((this.m_OnOpenInterestDelegate != null))
+            if (this.m_OnOpenInterestDelegate != null)
             {
                 this.m_OnOpenInterestDelegate.Invoke(a);
             }
@@ -98,7 +98,7 @@ namespace CydaTo
         
         public void OnOverseaFutureOpenInterest(string a)
         {
-            if ((this.m_OnOverseaFutureOpenInterestDelegate != null))
+            if (this.m_OnOverseaFutureOpenInterestDelegate != null)
             {
                 this.m_OnOverseaFutureOpenInterestDelegate.Invoke(a);
             }
@@ -106,7 +106,7 @@ namespace CydaTo
         
         public void OnStopLossReport(string a)
         {
-            if ((this.m_OnStopLossReportDelegate != null))
+            if (this.m_OnStopLossReportDelegate != null)
             {
                 this.m_OnStopLossReportDelegate.Invoke(a);
             }
@@ -114,7 +114,7 @@ namespace CydaTo
         
         public void OnOverseaFuture(string a)
         {
-            if ((this.m_OnOverseaFutureDelegate != null))
+            if (this.m_OnOverseaFutureDelegate != null)
             {
                 this.m_OnOverseaFutureDelegate.Invoke(a);
             }
@@ -122,7 +122,7 @@ namespace CydaTo
         
         public void OnOverseaOption(string a)
         {
-            if ((this.m_OnOverseaOptionDelegate != null))
+            if (this.m_OnOverseaOptionDelegate != null)
             {
                 this.m_OnOverseaOptionDelegate.Invoke(a);
             }
@@ -130,7 +130,7 @@ namespace CydaTo
         
         public void OnFutureRights(string a)
         {
-            if ((this.m_OnFutureRightsDelegate != null))
+            if (this.m_OnFutureRightsDelegate != null)
             {
                 this.m_OnFutureRightsDelegate.Invoke(a);
             }
@@ -138,7 +138,7 @@ namespace CydaTo
         
         public void OnOrderIPData(string a)
         {
-            if ((this.m_OnOrderIPDataDelegate != null))
+            if (this.m_OnOrderIPDataDelegate != null)
             {
                 this.m_OnOrderIPDataDelegate.Invoke(a);
             }
@@ -146,7 +146,7 @@ namespace CydaTo
         
         public void OnRequestProfitReport(string a)
         {
-            if ((this.m_OnRequestProfitReportDelegate != null))
+            if (this.m_OnRequestProfitReportDelegate != null)
             {
                 this.m_OnRequestProfitReportDelegate.Invoke(a);
             }
@@ -154,7 +154,7 @@ namespace CydaTo
         
         public void OnOverSeaFutureRight(string a)
         {
-            if ((this.m_OnOverSeaFutureRightDelegate != null))
+            if (this.m_OnOverSeaFutureRightDelegate != null)
             {
                 this.m_OnOverSeaFutureRightDelegate.Invoke(a);
             }
@@ -162,7 +162,7 @@ namespace CydaTo
         
         public void OnMarginPurchaseAmountLimit(string a)
         {
-            if ((this.m_OnMarginPurchaseAmountLimitDelegate != null))
+            if (this.m_OnMarginPurchaseAmountLimitDelegate != null)
             {
                 this.m_OnMarginPurchaseAmountLimitDelegate.Invoke(a);
             }
@@ -170,7 +170,7 @@ namespace CydaTo
         
         public void OnBalanceQuery(string a)
         {
-            if ((this.m_OnBalanceQueryDelegate != null))
+            if (this.m_OnBalanceQueryDelegate != null)
             {
                 this.m_OnBalanceQueryDelegate.Invoke(a);
             }
@@ -178,7 +178,7 @@ namespace CydaTo
         
         public void OnTSSmartStrategyReport(string a)
         {
-            if ((this.m_OnTSSmartStrategyReportDelegate != null))
+            if (this.m_OnTSSmartStrategyReportDelegate != null)
             {
                 this.m_OnTSSmartStrategyReportDelegate.Invoke(a);
             }
@@ -190,7 +190,7 @@ namespace CydaTo
         /// </summary>
         public void OnAsyncOrderOLID(int a, int b, string c, string d)
         {
-            if ((this.m_OnAsyncOrderOLIDDelegate != null))
+            if (this.m_OnAsyncOrderOLIDDelegate != null)
             {
                 this.m_OnAsyncOrderOLIDDelegate.Invoke(a, b, c, d);
             }
@@ -198,7 +198,7 @@ namespace CydaTo
         
         public void OnProfitLossGWReport(string a)
         {
-            if ((this.m_OnProfitLossGWReportDelegate != null))
+            if (this.m_OnProfitLossGWReportDelegate != null)
             {
                 this.m_OnProfitLossGWReportDelegate.Invoke(a);
             }
@@ -206,7 +206,7 @@ namespace CydaTo
         
         public void OnOFOpenInterestGWReport(string a)
         {
-            if ((this.m_OnOFOpenInterestGWReportDelegate != null))
+            if (this.m_OnOFOpenInterestGWReportDelegate != null)
             {
                 this.m_OnOFOpenInterestGWReportDelegate.Invoke(a);
             }
@@ -214,7 +214,7 @@ namespace CydaTo
         
         public void OnTelnetTest(string a)
         {
-            if ((this.m_OnTelnetTestDelegate != null))
+            if (this.m_OnTelnetTestDelegate != null)
             {
                 this.m_OnTelnetTestDelegate.Invoke(a);
             }
@@ -226,7 +226,7 @@ namespace CydaTo
         /// </summary>
         public void OnPasswordUpdateToken(int a, string b)
         {
-            if ((this.m_OnPasswordUpdateTokenDelegate != null))
+            if (this.m_OnPasswordUpdateTokenDelegate != null)
             {
                 this.m_OnPasswordUpdateTokenDelegate.Invoke(a, b);
             }
@@ -234,7 +234,7 @@ namespace CydaTo
         
         public void OnAsyncOrderGW(int a, int b, string c)
         {
-            if ((this.m_OnAsyncOrderGWDelegate != null))
+            if (this.m_OnAsyncOrderGWDelegate != null)
             {
                 this.m_OnAsyncOrderGWDelegate.Invoke(a, b, c);
             }
@@ -245,7 +245,7 @@ namespace CydaTo
         /// </summary>
         public void OnProxyStatus(string a, int b)
         {
-            if ((this.m_OnProxyStatusDelegate != null))
+            if (this.m_OnProxyStatusDelegate != null)
             {
                 this.m_OnProxyStatusDelegate.Invoke(a, b);
             }
@@ -253,7 +253,7 @@ namespace CydaTo
         
         public void OnProxyOrder(int a, int b, string c)
         {
-            if ((this.m_OnProxyOrderDelegate != null))
+            if (this.m_OnProxyOrderDelegate != null)
             {
                 this.m_OnProxyOrderDelegate.Invoke(a, b, c);
             }
@@ -261,7 +261,7 @@ namespace CydaTo
         
         public void OnOFSmartStrategyReport(string a)
         {
-            if ((this.m_OnOFSmartStrategyReportDelegate != null))
+            if (this.m_OnOFSmartStrategyReportDelegate != null)
             {
                 this.m_OnOFSmartStrategyReportDelegate.Invoke(a);
             }
@@ -273,7 +273,7 @@ namespace CydaTo
         /// </summary>
         public void OnOpenInterestGWStatus(int a, string b)
         {
-            if ((this.m_OnOpenInterestGWStatusDelegate != null))
+            if (this.m_OnOpenInterestGWStatusDelegate != null)
             {
                 this.m_OnOpenInterestGWStatusDelegate.Invoke(a, b);
             }
@@ -281,7 +281,7 @@ namespace CydaTo
         
         public void OnOverseaFutureOpenInterestGWStatus(int a, string b)
         {
-            if ((this.m_OnOverseaFutureOpenInterestGWStatusDelegate != null))
+            if (this.m_OnOverseaFutureOpenInterestGWStatusDelegate != null)
             {
                 this.m_OnOverseaFutureOpenInterestGWStatusDelegate.Invoke(a, b);
             }
@@ -289,7 +289,7 @@ namespace CydaTo
         
         public void OnFutureRightsStatus(int a, string b)
         {
-            if ((this.m_OnFutureRightsStatusDelegate != null))
+            if (this.m_OnFutureRightsStatusDelegate != null)
             {
                 this.m_OnFutureRightsStatusDelegate.Invoke(a, b);
             }
@@ -297,7 +297,7 @@ namespace CydaTo
         
         public void OnOverseaFutureRightsStatus(int a, string b)
         {
-            if ((this.m_OnOverseaFutureRightsStatusDelegate != null))
+            if (this.m_OnOverseaFutureRightsStatusDelegate != null)
             {
                 this.m_OnOverseaFutureRightsStatusDelegate.Invoke(a, b);
             }
@@ -309,7 +309,7 @@ namespace CydaTo
         /// </summary>
         public void OnOpenInterestJson(string a)
         {
-            if ((this.m_OnOpenInterestJsonDelegate != null))
+            if (this.m_OnOpenInterestJsonDelegate != null)
             {
                 this.m_OnOpenInterestJsonDelegate.Invoke(a);
             }
