@@ -1,8 +1,5 @@
 namespace CydaTo {
-    using System.Diagnostics.CodeAnalysis;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.ComTypes;
-    using System.Security.Permissions;
 
     /// <summary>
     /// Event sink for the COM connection point: each incoming callback is forwarded to its delegate
